@@ -119,7 +119,7 @@ namespace ZalleLia
                     }
                     var httpClient = new HttpClient();
                     string url =
-                        "https://wsu.datareceiver.example/menighetdatareceiver/api/BatchUpload/PostBaptismData";
+                        Settings.BaptismDataReceiverAddress + "/api/BatchUpload/PostBaptismData";
                     // The whole payload, including the credentials, is serialised using the
                     // property names exactly as declared on Baptisms.
                     var content = new StringContent(JsonConvert.SerializeObject(data), Encoding.UTF8, "application/json");

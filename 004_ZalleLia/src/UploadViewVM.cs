@@ -241,7 +241,7 @@ namespace ZalleLia
             bool postRes = false;
             HttpClient hc = new HttpClient();
 
-            string server = "https://upload.example/menighetdatareceiver";
+            string server = Settings.DataReceiverAddress;
             string url = server + "/api/UpdateTracking/PostCustomerInfo";
 
             Task<HttpResponseMessage> postTask = hc.PostAsync(url, new StringContent(JsonConvert.SerializeObject(customer), Encoding.UTF8, "application/json"));
@@ -565,7 +565,7 @@ namespace ZalleLia
                     // A new HttpClient per book; each post runs independently of the others.
                     HttpClient hc = new HttpClient();
 
-                    string server = "https://upload.example/menighetdatareceiver";
+                    string server = Settings.DataReceiverAddress;
                     string url = server + "/api/BatchUpload/PostHistoricalData";
 
                     // The whole payload is serialized with Json.NET and sent as UTF-8
@@ -582,8 +582,10 @@ namespace ZalleLia
                         {
                             ResponseData responseData = JsonConvert.DeserializeObject<ResponseData>(content.ReadAsStringAsync().Result);
                             // Appends a 24-hour timestamp and the server message, e.g. "14:05:09
-                            // OK", and raises a change notification through the setter.
-                            UploadResponse += DateTime.Now.ToString("HH:mm:ss") + " " + responseData.ResponseMessage + Environment.NewLine;
+                            // OK", and raises a change notification through the setter. The books' answers
+                            // arrive on several threads at once, so one append must not overwrite another.
+                            lock (this)
+                                UploadResponse += DateTime.Now.ToString("HH:mm:ss") + " " + responseData.ResponseMessage + Environment.NewLine;
                             // Only an accepted batch updates the displayed transfer date and
                             // persists it. A rejected one still leaves its message in the log.
                             if (responseData.ResponseOk)

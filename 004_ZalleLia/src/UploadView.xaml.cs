@@ -1,0 +1,37 @@
+/*
+ * Code-behind for the upload window. The constructor creates the view model, loads the church
+ * books and sets it as DataContext. The upload button runs UploadDataAsync off the window's
+ * thread, since it blocks until every post has been answered; IsNotRunning disables the button
+ * meanwhile.
+ */
+using System.Threading.Tasks;
+using System.Windows;
+
+namespace ZalleLia
+{
+    /// <summary>
+    /// Interaction logic for UploadView.xaml
+    /// </summary>
+    public partial class UploadView : Window
+    {
+        UploadViewVM _vm = null;
+
+        public UploadView()
+        {
+            InitializeComponent();
+            _vm = new UploadViewVM();
+            _vm.LoadChurchBooks();
+            this.DataContext = _vm;
+        }
+
+        private void btnUpload_Click(object sender, RoutedEventArgs e)
+        {
+            Task.Run(() => _vm.UploadDataAsync());
+        }
+
+        private void btnClose_Click(object sender, RoutedEventArgs e)
+        {
+            this.Close();
+        }
+    }
+}
