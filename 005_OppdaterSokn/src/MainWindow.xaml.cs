@@ -308,7 +308,7 @@ namespace OppdaterSokn
                         cmd.Parameters.AddWithValue("@Phone1", prosti.Phone1.EmptyIfNull());
                         cmd.Parameters.AddWithValue("@Phone2", prosti.Phone2.EmptyIfNull());
                         cmd.Parameters.AddWithValue("@Fax", prosti.Fax.EmptyIfNull());
-                        cmd.Parameters.AddWithValue("@Email", prosti.Email); // Kan ikke bruke .EmptyIfNull() fordi feltet er settet til 255 tegn, og vil gi feil i oppdateringen dersom felt er tomt
+                        cmd.Parameters.AddWithValue("@Email", (object)prosti.Email ?? DBNull.Value); // Kan ikke bruke .EmptyIfNull() fordi feltet er settet til 255 tegn, og vil gi feil i oppdateringen dersom felt er tomt
                         cmd.Parameters.AddWithValue("@URL", prosti.Url.EmptyIfNull());
                         cmd.Parameters.AddWithValue("@Nynorsk", prosti.Nynorsk);
                         cmd.Parameters.AddWithValue("@Id", prosti.Id);
@@ -329,7 +329,7 @@ namespace OppdaterSokn
                         cmd.Parameters.AddWithValue("@Phone1", prosti.Phone1.EmptyIfNull());
                         cmd.Parameters.AddWithValue("@Phone2", prosti.Phone2.EmptyIfNull());
                         cmd.Parameters.AddWithValue("@Fax", prosti.Fax.EmptyIfNull());
-                        cmd.Parameters.AddWithValue("@Email", prosti.Email); // Kan ikke bruke .EmptyIfNull() fordi feltet er settet til 255 tegn, og vil gi feil i innsettingen dersom felt er tomt
+                        cmd.Parameters.AddWithValue("@Email", (object)prosti.Email ?? DBNull.Value); // Kan ikke bruke .EmptyIfNull() fordi feltet er settet til 255 tegn, og vil gi feil i innsettingen dersom felt er tomt
                         cmd.Parameters.AddWithValue("@URL", prosti.Url.EmptyIfNull());
                         cmd.Parameters.AddWithValue("@Nynorsk", prosti.Nynorsk);
                         cmd.ExecuteNonQuery();
