@@ -1,5 +1,4 @@
 using System;
-using System.Configuration;
 using System.Linq;
 using ChurchBookActiveX;
 using ChurchBookActiveX.com.welnolio.wsu;
@@ -17,16 +16,6 @@ namespace Security.Tests.ChurchBook
         readonly ActiveX_ChurchBook book = new ActiveX_ChurchBook();
         readonly string registrar = Number();
         readonly int org = random.Next(800000000, 999999999);
-
-        // Mono reads a library's application settings from the entry assembly's config, and the test domain has none:
-        // the proxy's URL setting is taken from app.config here, as .NET Framework takes it.
-        static ChurchBookTests()
-        {
-            var settings = (ApplicationSettingsBase)typeof(Service).Assembly.GetType("ChurchBookActiveX.Properties.Settings").GetProperty("Default").GetValue(null);
-            var section = (ClientSettingsSection)ConfigurationManager.GetSection("applicationSettings/" + settings.GetType().FullName);
-            foreach (SettingElement setting in section.Settings)
-                settings[setting.Name] = setting.Value.ValueXml.InnerText;
-        }
 
         static string Number()
         {
