@@ -50,8 +50,7 @@ namespace Stubs
                 return;
             }
             XElement authentication = Soap.Header(envelope, "Authentication");
-            if (authentication == null || Soap.Value(authentication, "UserName") != StandInHost.Option("user")
-                || Soap.Value(authentication, "Password") != StandInHost.Option("password"))
+            if (authentication == null || !StandInHost.SignsIn(Soap.Value(authentication, "UserName"), Soap.Value(authentication, "Password")))
             {
                 Soap.Fault(context, "Feil brukernavn eller passord");
                 return;

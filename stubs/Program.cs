@@ -28,6 +28,12 @@ namespace Stubs
             return Options.TryGetValue(name, out value) ? value : fallback;
         }
 
+        /// <summary>True when the user name and password are the options "user" and "password".</summary>
+        public static bool SignsIn(string user, string password)
+        {
+            return user == Option("user") && password == Option("password");
+        }
+
         /// <summary>The address of this stand-in program, ending in '/'.</summary>
         public static string BaseAddress { get { return "http://127.0.0.1:" + Port + "/"; } }
 

@@ -38,7 +38,7 @@ namespace Stubs
             string name = operation.Name.LocalName;
             if (name == "RegisterConfirmationCandidate")
             {
-                if (Soap.Value(operation, "username") != StandInHost.Option("user") || Soap.Value(operation, "password") != StandInHost.Option("password"))
+                if (!StandInHost.SignsIn(Soap.Value(operation, "username"), Soap.Value(operation, "password")))
                 {
                     Soap.Fault(context, "Invalid user name or password");
                     return;
