@@ -88,7 +88,7 @@ namespace Stubs
             if (header == null || !header.StartsWith("Basic ", StringComparison.OrdinalIgnoreCase))
                 return false;
             string credentials;
-            try { credentials = Encoding.ASCII.GetString(Convert.FromBase64String(header.Substring(6).Trim())); }
+            try { credentials = Encoding.UTF8.GetString(Convert.FromBase64String(header.Substring(6).Trim())); }
             catch (FormatException) { return false; }
             return credentials == StandInHost.Option("user") + ":" + StandInHost.Option("password");
         }

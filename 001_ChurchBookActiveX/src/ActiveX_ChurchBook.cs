@@ -26,7 +26,7 @@ namespace ChurchBookActiveX
 
         String GetAddress()
         {
-            String defaultAddress = "http://wsu.churchbook.example/EChurchBookV4/";
+            String defaultAddress = "https://wsu.churchbook.example/EChurchBookV4/";
             String serviceName = "EChurchBookServiceV4";
             Service service = new Service();
             String ss = "Error";
@@ -56,7 +56,7 @@ namespace ChurchBookActiveX
                 };
 
                 request.Headers.Add(System.Net.HttpRequestHeader.Authorization.ToString(), "Basic " + System.Convert.ToBase64String(
-                    System.Text.ASCIIEncoding.ASCII.GetBytes(username + ":" + password)));
+                    System.Text.Encoding.UTF8.GetBytes(username + ":" + password)));
 
                 HttpResponseMessage response = client.SendAsync(request).Result;
             
@@ -117,7 +117,7 @@ namespace ChurchBookActiveX
                             };
 
                             request.Headers.Add(System.Net.HttpRequestHeader.Authorization.ToString(), "Basic " + System.Convert.ToBase64String(
-                                System.Text.ASCIIEncoding.ASCII.GetBytes(username + ":" + password)));
+                                System.Text.Encoding.UTF8.GetBytes(username + ":" + password)));
 
                             HttpResponseMessage response = client.SendAsync(request).Result;
 
@@ -136,7 +136,7 @@ namespace ChurchBookActiveX
         public B_Baptism GetBaptism(String personNumber, String regpersonNumber, int regparishOrg, String username, String password)
         {
 
-            String defaultAddress = "http://wsu.churchbook.example/EChurchBookV4/";
+            String defaultAddress = "https://wsu.churchbook.example/EChurchBookV4/";
             String serviceName = "EChurchBookServiceV4";
             Service service = new Service();
             String ss="Error";
@@ -158,7 +158,7 @@ namespace ChurchBookActiveX
                         };
 
                         request.Headers.Add(System.Net.HttpRequestHeader.Authorization.ToString(), "Basic " + System.Convert.ToBase64String(
-                                System.Text.ASCIIEncoding.ASCII.GetBytes(username + ":" + password)));
+                                System.Text.Encoding.UTF8.GetBytes(username + ":" + password)));
 
                        HttpResponseMessage response= client.SendAsync(request).Result;
                     
@@ -176,7 +176,7 @@ namespace ChurchBookActiveX
         //Burial
         public Burial[] GetAllBurials(String username, String password)
         {
-            String defaultAddress = "http://wsu.churchbook.example/EChurchBookV4/";
+            String defaultAddress = "https://wsu.churchbook.example/EChurchBookV4/";
             String serviceName = "EChurchBookServiceV4";
             Service service = new Service();
             String ss="Error";
@@ -198,7 +198,7 @@ namespace ChurchBookActiveX
                 };
 
                 request.Headers.Add(System.Net.HttpRequestHeader.Authorization.ToString(), "Basic " + System.Convert.ToBase64String(
-                    System.Text.ASCIIEncoding.ASCII.GetBytes(username + ":" + password)));
+                    System.Text.Encoding.UTF8.GetBytes(username + ":" + password)));
 
                 HttpResponseMessage response = client.SendAsync(request).Result;
 
@@ -215,7 +215,7 @@ namespace ChurchBookActiveX
 
         public void PostBurial( Burial buritems, String username, String password)
         {
-            String defaultAddress = "http://wsu.churchbook.example/EChurchBookV4/";
+            String defaultAddress = "https://wsu.churchbook.example/EChurchBookV4/";
             String serviceName = "EChurchBookServiceV4";
             Service service = new Service();
             String ss="Error";
@@ -245,7 +245,7 @@ namespace ChurchBookActiveX
                             };
 
                             request.Headers.Add(System.Net.HttpRequestHeader.Authorization.ToString(), "Basic " + System.Convert.ToBase64String(
-                                System.Text.ASCIIEncoding.ASCII.GetBytes(username + ":" + password)));
+                                System.Text.Encoding.UTF8.GetBytes(username + ":" + password)));
 
                             HttpResponseMessage response = client.SendAsync(request).Result;
 
@@ -263,7 +263,7 @@ namespace ChurchBookActiveX
 
         public Burial GetBurial(String personNumber, String regpersonNumber, int regparishOrg, String username, String password)
         {
-            String defaultAddress = "http://wsu.churchbook.example/EChurchBookV4/";
+            String defaultAddress = "https://wsu.churchbook.example/EChurchBookV4/";
             String serviceName = "EChurchBookServiceV4";
             Service service = new Service();
             String ss="Error";
@@ -285,7 +285,7 @@ namespace ChurchBookActiveX
                         };
 
                         request.Headers.Add(System.Net.HttpRequestHeader.Authorization.ToString(), "Basic " + System.Convert.ToBase64String(
-                                System.Text.ASCIIEncoding.ASCII.GetBytes(username + ":" + password)));
+                                System.Text.Encoding.UTF8.GetBytes(username + ":" + password)));
 
                         HttpResponseMessage response = client.SendAsync(request).Result;
 
@@ -303,7 +303,7 @@ namespace ChurchBookActiveX
         //Confirmation
         public Confirmation[] GetAllConfirmations(String username, String password)
         {
-            String defaultAddress = "http://wsu.churchbook.example/EChurchBookV4/";
+            String defaultAddress = "https://wsu.churchbook.example/EChurchBookV4/";
             String serviceName = "EChurchBookServiceV4";
             Service service = new Service();
             String ss="Error";
@@ -325,7 +325,7 @@ namespace ChurchBookActiveX
                 };
 
                 request.Headers.Add(System.Net.HttpRequestHeader.Authorization.ToString(), "Basic " + System.Convert.ToBase64String(
-               System.Text.ASCIIEncoding.ASCII.GetBytes(username + ":" + password)));
+               System.Text.Encoding.UTF8.GetBytes(username + ":" + password)));
 
                 HttpResponseMessage response = client.SendAsync(request).Result;
 
@@ -343,7 +343,7 @@ namespace ChurchBookActiveX
         public void PostConfirmation( Confirmation confitems, String username, String password)
         {
 
-            String defaultAddress = "http://wsu.churchbook.example/EChurchBookV4/";
+            String defaultAddress = "https://wsu.churchbook.example/EChurchBookV4/";
             String serviceName = "EChurchBookServiceV4";
             Service service = new Service();
             String ss="Error";
@@ -371,7 +371,7 @@ namespace ChurchBookActiveX
                             };
 
                             request.Headers.Add(System.Net.HttpRequestHeader.Authorization.ToString(), "Basic " + System.Convert.ToBase64String(
-                                System.Text.ASCIIEncoding.ASCII.GetBytes(username + ":" + password)));
+                                System.Text.Encoding.UTF8.GetBytes(username + ":" + password)));
 
                             HttpResponseMessage response = client.SendAsync(request).Result;
 
@@ -389,7 +389,7 @@ namespace ChurchBookActiveX
 
         public Confirmation GetConfirmation(String personNumber, String regpersonNumber, int regparishOrg, String username, String password)
         {
-            String defaultAddress = "http://wsu.churchbook.example/EChurchBookV4/";
+            String defaultAddress = "https://wsu.churchbook.example/EChurchBookV4/";
             String serviceName = "EChurchBookServiceV4";
             Service service = new Service();
             String ss="Error";
@@ -412,7 +412,7 @@ namespace ChurchBookActiveX
                         };
 
                         request.Headers.Add(System.Net.HttpRequestHeader.Authorization.ToString(), "Basic " + System.Convert.ToBase64String(
-                                System.Text.ASCIIEncoding.ASCII.GetBytes(username + ":" + password)));
+                                System.Text.Encoding.UTF8.GetBytes(username + ":" + password)));
 
                         HttpResponseMessage response = client.SendAsync(request).Result;
 
@@ -429,7 +429,7 @@ namespace ChurchBookActiveX
         //Matrimony
         public Matrimony[] GetAllMatrimonies(String username, String password)
         {
-            String defaultAddress = "http://wsu.churchbook.example/EChurchBookV4/";
+            String defaultAddress = "https://wsu.churchbook.example/EChurchBookV4/";
             String serviceName = "EChurchBookServiceV4";
             Service service = new Service();
             String ss="Error";
@@ -450,7 +450,7 @@ namespace ChurchBookActiveX
                 };
 
                 request.Headers.Add(System.Net.HttpRequestHeader.Authorization.ToString(), "Basic " + System.Convert.ToBase64String(
-               System.Text.ASCIIEncoding.ASCII.GetBytes(username + ":" + password)));
+               System.Text.Encoding.UTF8.GetBytes(username + ":" + password)));
 
                 HttpResponseMessage response = client.SendAsync(request).Result;
 
@@ -467,7 +467,7 @@ namespace ChurchBookActiveX
 
         public void PostMatrimony( Matrimony matitems, String username, String password)
         {
-            String defaultAddress = "http://wsu.churchbook.example/EChurchBookV4/";
+            String defaultAddress = "https://wsu.churchbook.example/EChurchBookV4/";
             String serviceName = "EChurchBookServiceV4";
             Service service = new Service();
             String ss="Error";
@@ -495,7 +495,7 @@ namespace ChurchBookActiveX
                             };
 
                             request.Headers.Add(System.Net.HttpRequestHeader.Authorization.ToString(), "Basic " + System.Convert.ToBase64String(
-                                System.Text.ASCIIEncoding.ASCII.GetBytes(username + ":" + password)));
+                                System.Text.Encoding.UTF8.GetBytes(username + ":" + password)));
 
                             HttpResponseMessage response = client.SendAsync(request).Result;
 
@@ -513,7 +513,7 @@ namespace ChurchBookActiveX
 
         public Matrimony GetMatrimony(String personNumber, String regpersonNumber, int regparishOrg, String username, String password)
         {
-            String defaultAddress = "http://wsu.churchbook.example/EChurchBookV4/";
+            String defaultAddress = "https://wsu.churchbook.example/EChurchBookV4/";
             String serviceName = "EChurchBookServiceV4";
             Service service = new Service();
             String ss="Error";
@@ -535,7 +535,7 @@ namespace ChurchBookActiveX
                         };
 
                         request.Headers.Add(System.Net.HttpRequestHeader.Authorization.ToString(), "Basic " + System.Convert.ToBase64String(
-                                System.Text.ASCIIEncoding.ASCII.GetBytes(username + ":" + password)));
+                                System.Text.Encoding.UTF8.GetBytes(username + ":" + password)));
 
                        HttpResponseMessage response= client.SendAsync(request).Result;
 
@@ -554,7 +554,7 @@ namespace ChurchBookActiveX
         //MembershipApplication
         public MembershipApplication[] GetAllMembershipApplications(String username, String password)
         {
-            String defaultAddress = "http://wsu.churchbook.example/EChurchBookV4/";
+            String defaultAddress = "https://wsu.churchbook.example/EChurchBookV4/";
             String serviceName = "EChurchBookServiceV4";
             Service service = new Service();
             String ss="Error";
@@ -575,7 +575,7 @@ namespace ChurchBookActiveX
                 };
 
                 request.Headers.Add(System.Net.HttpRequestHeader.Authorization.ToString(), "Basic " + System.Convert.ToBase64String(
-               System.Text.ASCIIEncoding.ASCII.GetBytes(username + ":" + password)));
+               System.Text.Encoding.UTF8.GetBytes(username + ":" + password)));
 
                 HttpResponseMessage response = client.SendAsync(request).Result;
 
@@ -592,7 +592,7 @@ namespace ChurchBookActiveX
 
         public void PostMembershipApplication( MembershipApplication memitems, String username, String password)
         {
-            String defaultAddress = "http://wsu.churchbook.example/EChurchBookV4/";
+            String defaultAddress = "https://wsu.churchbook.example/EChurchBookV4/";
             String serviceName = "EChurchBookServiceV4";
             Service service = new Service();
             String ss="Error";
@@ -620,7 +620,7 @@ namespace ChurchBookActiveX
                             };
 
                             request.Headers.Add(System.Net.HttpRequestHeader.Authorization.ToString(), "Basic " + System.Convert.ToBase64String(
-                                System.Text.ASCIIEncoding.ASCII.GetBytes(username + ":" + password)));
+                                System.Text.Encoding.UTF8.GetBytes(username + ":" + password)));
 
                             HttpResponseMessage response = client.SendAsync(request).Result;
 
@@ -638,7 +638,7 @@ namespace ChurchBookActiveX
 
         public MembershipApplication GetMembershipApplication(String personNumber, String regpersonNumber, int regparishOrg, String username, String password)
         {
-            String defaultAddress = "http://wsu.churchbook.example/EChurchBookV4/";
+            String defaultAddress = "https://wsu.churchbook.example/EChurchBookV4/";
             String serviceName = "EChurchBookServiceV4";
             Service service = new Service();
             String ss="Error";
@@ -660,7 +660,7 @@ namespace ChurchBookActiveX
                         };
 
                         request.Headers.Add(System.Net.HttpRequestHeader.Authorization.ToString(), "Basic " + System.Convert.ToBase64String(
-                                System.Text.ASCIIEncoding.ASCII.GetBytes(username + ":" + password)));
+                                System.Text.Encoding.UTF8.GetBytes(username + ":" + password)));
 
                         HttpResponseMessage response = client.SendAsync(request).Result;
 
@@ -677,7 +677,7 @@ namespace ChurchBookActiveX
         //Deregistration
         public Deregistration[] GetAllDeregistrations(String username, String password)
         {
-            String defaultAddress = "http://wsu.churchbook.example/EChurchBookV4/";
+            String defaultAddress = "https://wsu.churchbook.example/EChurchBookV4/";
             String serviceName = "EChurchBookServiceV4";
             Service service = new Service();
             String ss="Error";
@@ -698,7 +698,7 @@ namespace ChurchBookActiveX
                 };
 
                 request.Headers.Add(System.Net.HttpRequestHeader.Authorization.ToString(), "Basic " + System.Convert.ToBase64String(
-               System.Text.ASCIIEncoding.ASCII.GetBytes(username + ":" + password)));
+               System.Text.Encoding.UTF8.GetBytes(username + ":" + password)));
 
 
                 HttpResponseMessage response = client.SendAsync(request).Result;
@@ -717,7 +717,7 @@ namespace ChurchBookActiveX
 
         public void PostDeregistration( Deregistration deregitems, String username, String password)
         {
-            String defaultAddress = "http://wsu.churchbook.example/EChurchBookV4/";
+            String defaultAddress = "https://wsu.churchbook.example/EChurchBookV4/";
             String serviceName = "EChurchBookServiceV4";
             Service service = new Service();
             String ss="Error";
@@ -745,7 +745,7 @@ namespace ChurchBookActiveX
                             };
 
                             request.Headers.Add(System.Net.HttpRequestHeader.Authorization.ToString(), "Basic " + System.Convert.ToBase64String(
-                                System.Text.ASCIIEncoding.ASCII.GetBytes(username + ":" + password)));
+                                System.Text.Encoding.UTF8.GetBytes(username + ":" + password)));
 
                             HttpResponseMessage response = client.SendAsync(request).Result;
 
@@ -763,7 +763,7 @@ namespace ChurchBookActiveX
 
         public Deregistration GetDeregistration(String personNumber, String regpersonNumber, int regparishOrg, String username, String password)
         {
-            String defaultAddress = "http://wsu.churchbook.example/EChurchBookV4/";
+            String defaultAddress = "https://wsu.churchbook.example/EChurchBookV4/";
             String serviceName = "EChurchBookServiceV4";
             Service service = new Service();
             String ss="Error";
@@ -785,7 +785,7 @@ namespace ChurchBookActiveX
                         };
 
                         request.Headers.Add(System.Net.HttpRequestHeader.Authorization.ToString(), "Basic " + System.Convert.ToBase64String(
-                                System.Text.ASCIIEncoding.ASCII.GetBytes(username + ":" + password)));
+                                System.Text.Encoding.UTF8.GetBytes(username + ":" + password)));
 
                         HttpResponseMessage response = client.SendAsync(request).Result;
 
@@ -803,7 +803,7 @@ namespace ChurchBookActiveX
         //Transaction
         public Transaction[] GetTransactionsByStatusCode(String statusCode, String username, String password)
         {
-            String defaultAddress = "http://wsu.churchbook.example/EChurchBookV4/";
+            String defaultAddress = "https://wsu.churchbook.example/EChurchBookV4/";
             String serviceName = "EChurchBookServiceV4";
             Service service = new Service();
             String ss="Error";
@@ -825,7 +825,7 @@ namespace ChurchBookActiveX
                 };
 
                 request.Headers.Add(System.Net.HttpRequestHeader.Authorization.ToString(), "Basic " + System.Convert.ToBase64String(
-               System.Text.ASCIIEncoding.ASCII.GetBytes(username + ":" + password)));
+               System.Text.Encoding.UTF8.GetBytes(username + ":" + password)));
 
                 HttpResponseMessage response = client.SendAsync(request).Result;
 
@@ -842,7 +842,7 @@ namespace ChurchBookActiveX
 
         public Transaction[] GetTransactionsByEventType(String eventType, String username, String password)
         {
-            String defaultAddress = "http://wsu.churchbook.example/EChurchBookV4/";
+            String defaultAddress = "https://wsu.churchbook.example/EChurchBookV4/";
             String serviceName = "EChurchBookServiceV4";
             Service service = new Service();
             String ss="Error";
@@ -863,7 +863,7 @@ namespace ChurchBookActiveX
                 };
 
                 request.Headers.Add(System.Net.HttpRequestHeader.Authorization.ToString(), "Basic " + System.Convert.ToBase64String(
-               System.Text.ASCIIEncoding.ASCII.GetBytes(username + ":" + password)));
+               System.Text.Encoding.UTF8.GetBytes(username + ":" + password)));
 
                 HttpResponseMessage response = client.SendAsync(request).Result;
        
@@ -880,7 +880,7 @@ namespace ChurchBookActiveX
 
         public Transaction[] GetTransactionsByRegOrgNum(String regorgNum, String username, String password)
         {
-            String defaultAddress = "http://wsu.churchbook.example/EChurchBookV4/";
+            String defaultAddress = "https://wsu.churchbook.example/EChurchBookV4/";
             String serviceName = "EChurchBookServiceV4";
             Service service = new Service();
             String ss="Error";
@@ -901,7 +901,7 @@ namespace ChurchBookActiveX
                 };
 
                 request.Headers.Add(System.Net.HttpRequestHeader.Authorization.ToString(), "Basic " + System.Convert.ToBase64String(
-               System.Text.ASCIIEncoding.ASCII.GetBytes(username + ":" + password)));
+               System.Text.Encoding.UTF8.GetBytes(username + ":" + password)));
 
                 HttpResponseMessage response = client.SendAsync(request).Result;
 
@@ -919,7 +919,7 @@ namespace ChurchBookActiveX
 
         public Transaction[] GetTransactionsByRegPersonNum(String regperNum, String username, String password)
         {
-            String defaultAddress = "http://wsu.churchbook.example/EChurchBookV4/";
+            String defaultAddress = "https://wsu.churchbook.example/EChurchBookV4/";
             String serviceName = "EChurchBookServiceV4";
             Service service = new Service();
             String ss="Error";
@@ -940,7 +940,7 @@ namespace ChurchBookActiveX
                 };
 
                 request.Headers.Add(System.Net.HttpRequestHeader.Authorization.ToString(), "Basic " + System.Convert.ToBase64String(
-               System.Text.ASCIIEncoding.ASCII.GetBytes(username + ":" + password)));
+               System.Text.Encoding.UTF8.GetBytes(username + ":" + password)));
 
                 HttpResponseMessage response = client.SendAsync(request).Result;
 
@@ -958,7 +958,7 @@ namespace ChurchBookActiveX
 
         public Transaction[] GetTransactionsBySubjectPersonNumber(String sunjectpernum, String username, String password)
         {
-            String defaultAddress = "http://wsu.churchbook.example/EChurchBookV4/";
+            String defaultAddress = "https://wsu.churchbook.example/EChurchBookV4/";
             String serviceName = "EChurchBookServiceV4";
             Service service = new Service();
             String ss="Error";
@@ -979,7 +979,7 @@ namespace ChurchBookActiveX
                 };
 
                 request.Headers.Add(System.Net.HttpRequestHeader.Authorization.ToString(), "Basic " + System.Convert.ToBase64String(
-               System.Text.ASCIIEncoding.ASCII.GetBytes(username + ":" + password)));
+               System.Text.Encoding.UTF8.GetBytes(username + ":" + password)));
 
                 HttpResponseMessage response = client.SendAsync(request).Result;
 
@@ -997,7 +997,7 @@ namespace ChurchBookActiveX
 
         public Transaction[] GetTransactionsByRegOrgandStatusCode(String regorgNum, String statusCode, String username, String password)
         {
-            String defaultAddress = "http://wsu.churchbook.example/EChurchBookV4/";
+            String defaultAddress = "https://wsu.churchbook.example/EChurchBookV4/";
             String serviceName = "EChurchBookServiceV4";
             Service service = new Service();
             String ss="Error";
@@ -1018,7 +1018,7 @@ namespace ChurchBookActiveX
                 };
 
                 request.Headers.Add(System.Net.HttpRequestHeader.Authorization.ToString(), "Basic " + System.Convert.ToBase64String(
-               System.Text.ASCIIEncoding.ASCII.GetBytes(username + ":" + password)));
+               System.Text.Encoding.UTF8.GetBytes(username + ":" + password)));
 
                 HttpResponseMessage response = client.SendAsync(request).Result;
 
@@ -1036,7 +1036,7 @@ namespace ChurchBookActiveX
 
         public Transaction[] GetTransactionsByRegOrgandEventType(String regorgNum, String eventType, String username, String password)
         {
-            String defaultAddress = "http://wsu.churchbook.example/EChurchBookV4/";
+            String defaultAddress = "https://wsu.churchbook.example/EChurchBookV4/";
             String serviceName = "EChurchBookServiceV4";
             Service service = new Service();
             String ss="Error";
@@ -1057,7 +1057,7 @@ namespace ChurchBookActiveX
                 };
 
                 request.Headers.Add(System.Net.HttpRequestHeader.Authorization.ToString(), "Basic " + System.Convert.ToBase64String(
-               System.Text.ASCIIEncoding.ASCII.GetBytes(username + ":" + password)));
+               System.Text.Encoding.UTF8.GetBytes(username + ":" + password)));
 
                 HttpResponseMessage response = client.SendAsync(request).Result;
 
@@ -1080,7 +1080,7 @@ namespace ChurchBookActiveX
                 transaction[i] = transactionIds[i];
             }
 
-            String defaultAddress = "http://wsu.churchbook.example/EChurchBookV4/";
+            String defaultAddress = "https://wsu.churchbook.example/EChurchBookV4/";
             String serviceName = "EChurchBookServiceV4";
             Service service = new Service();
             String ss="Error";
@@ -1098,6 +1098,11 @@ namespace ChurchBookActiveX
                 uri = uri + "transactionIDs=" + transaction[i] + "&";
             }
 
+            if (transaction.Length == 0)
+            {
+                return new Transaction[0];
+            }
+
             uri = uri + "transactionIDs=" + transaction[transaction.Count() - 1];
 
             try
@@ -1111,7 +1116,7 @@ namespace ChurchBookActiveX
                     };
 
                     request.Headers.Add(System.Net.HttpRequestHeader.Authorization.ToString(), "Basic " + System.Convert.ToBase64String(
-                   System.Text.ASCIIEncoding.ASCII.GetBytes(username + ":" + password)));
+                   System.Text.Encoding.UTF8.GetBytes(username + ":" + password)));
 
                     HttpResponseMessage response = client.SendAsync(request).Result;
 
@@ -1126,7 +1131,7 @@ namespace ChurchBookActiveX
                 }
             }catch(Exception e)
             {
-                throw new Exception(e.Message);
+                throw new Exception(e.GetBaseException().Message, e);
             }
         }
 

@@ -37,7 +37,7 @@ namespace ConfDownloader
             int Result = 0;
             try
             {
-                if ( _SokneId != "" )
+                if ( !string.IsNullOrEmpty( _SokneId ) )
                 {
                     LastCheckDate = DateTime.Now;
                     fMain.ConfLogger.Info( "Starter henting av konfirmanter for sokn : " + _SokneId );

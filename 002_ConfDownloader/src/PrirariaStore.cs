@@ -35,7 +35,7 @@ namespace ConfDownloader
 
         public ConnectionState ConnectionState
         {
-            get { return _PrirariaConnection.State; }
+            get { return _PrirariaConnection == null ? ConnectionState.Closed : _PrirariaConnection.State; }
         }
 
         #endregion
@@ -127,8 +127,9 @@ namespace ConfDownloader
             {
                 try
                 {
-                    ConnnectionString = ConnnectionString.Replace("%USER_ID%", "telsalia").Replace("%PASSWORD%", "<db-password>");
-                    fMain.ConfLogger.Info("Connecting to: " + ConnnectionString.Replace("<db-password>", ""));
+                    ConnnectionString = ConnnectionString.Replace("%USER_ID%", Properties.Settings.Default.DatabaseUserId);
+                    fMain.ConfLogger.Info("Connecting to: " + ConnnectionString.Replace("%PASSWORD%", ""));
+                    ConnnectionString = ConnnectionString.Replace("%PASSWORD%", Properties.Settings.Default.DatabasePassword);
                     _PrirariaConnection = new OleDbConnection(ConnnectionString);
                     _PrirariaConnection.Open();
                     _UserId = UserId;

@@ -27,6 +27,7 @@ namespace ConfDownloader
                     o = rk.GetValue("AutoCheckConf", false);
                     if (o != null)
                         AutoCheck = Convert.ToBoolean(o);
+                    rk.Close();
                }
             }
             catch (Exception )

@@ -15,6 +15,7 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Net.Http;
 using System.Text;
+using System.Threading.Tasks;
 using ZalleLia;
 using Newtonsoft.Json;
 using System.Runtime.InteropServices;
@@ -73,6 +74,7 @@ namespace ZalleLia
             {
                 dt = OleDBUtils.GetDataTableFromSql(Settings.ConnectionString, "SELECT tbLaMChurchBooks.Id,KirkebokNavn,BaptismTransferedDate, BaptismTransferId, tbLamSokn.OrganizationNumber, tbLamSokn.Name FROM tbLaMChurchBooks INNER JOIN tbLamSokn  ON tbLaMChurchBooks.SoknId = tbLamSokn.ID", false, new List<System.Data.OleDb.OleDbParameter>().ToArray());
             }
+            var uploads = new List<Task>();
             // Columns are read by position, so both queries must keep this order: Id, name,
             // transfer date, transfer id, organisation number, parish name. NULLs become defaults;
             // a missing parish becomes ukjent.
@@ -124,11 +126,12 @@ namespace ZalleLia
                     // property names exactly as declared on Baptisms.
                     var content = new StringContent(JsonConvert.SerializeObject(data), Encoding.UTF8, "application/json");
 
-                    // The post is not awaited. The method starts one request per book and returns
-                    // before any reply arrives. Each reply is handled later on a thread-pool
-                    // thread, where t1.Result rethrows if the request failed.
-                    httpClient.PostAsync(url, content).ContinueWith(t1 =>
+                    // One request per book, all in flight at once. Each reply is handled on a
+                    // thread-pool thread, where t1.Result rethrows if the request failed; the
+                    // method waits for every reply below, so such a failure reaches the caller.
+                    uploads.Add(httpClient.PostAsync(url, content).ContinueWith(t1 =>
                     {
+                        using (httpClient)
                         using (HttpContent content1 = t1.Result.Content)
                         {
                             // Only ResponseOk and ResponseValue are used; ResponseValue is stored
@@ -142,10 +145,12 @@ namespace ZalleLia
                                 SaveBaptismTransferDate(book.KID, responsData.ResponseValue); 
                             }
                         }
-                    });
+                    }));
 
                 }
             }
+            // A failed post, reply or save makes WaitAll throw an AggregateException to the caller.
+            Task.WaitAll(uploads.ToArray());
         }
 
         /// <summary>

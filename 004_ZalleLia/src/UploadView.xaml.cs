@@ -2,8 +2,9 @@
  * Code-behind for the upload window. The constructor creates the view model, loads the church
  * books and sets it as DataContext. The upload button runs UploadDataAsync off the window's
  * thread, since it blocks until every post has been answered; IsNotRunning disables the button
- * meanwhile.
+ * meanwhile. A failed upload is shown in a message box.
  */
+using System;
 using System.Threading.Tasks;
 using System.Windows;
 
@@ -24,9 +25,16 @@ namespace ZalleLia
             this.DataContext = _vm;
         }
 
-        private void btnUpload_Click(object sender, RoutedEventArgs e)
+        private async void btnUpload_Click(object sender, RoutedEventArgs e)
         {
-            Task.Run(() => _vm.UploadDataAsync());
+            try
+            {
+                await Task.Run(() => _vm.UploadDataAsync());
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.GetBaseException().Message, "Overføring til sentral server", MessageBoxButton.OK, MessageBoxImage.Error);
+            }
         }
 
         private void btnClose_Click(object sender, RoutedEventArgs e)

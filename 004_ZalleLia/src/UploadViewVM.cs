@@ -250,6 +250,7 @@ namespace ZalleLia
             // is expected to deserialize into ResponseData.
             postTask.ContinueWith(t1 =>
             {
+                using (hc)
                 using (HttpContent content = t1.Result.Content)
                 {
                     ResponseData responseData = JsonConvert.DeserializeObject<ResponseData>(content.ReadAsStringAsync().Result);
@@ -409,13 +410,13 @@ namespace ZalleLia
         /// <summary>
         /// Processes only books with DoUpload set. Each gets a fresh BatchId and is posted
         /// separately, so several posts can be in flight at once. Despite the name, the method
-        /// blocks its caller: it returns only after Task.WaitAll sees every POST task finish.
+        /// blocks its caller: it returns only after Task.WaitAll sees every answer handled.
         /// </summary>
         public void UploadDataAsync()
         {
             // Raised before any work, so bound controls are disabled for the whole run.
             IsNotRunning = false;
-            List<Task<HttpResponseMessage>> tasks = new List<Task<HttpResponseMessage>>();
+            List<Task> tasks = new List<Task>();
 
 
             foreach (ChurchBookVM chb in ChurchBooks)
@@ -569,45 +570,57 @@ namespace ZalleLia
                     string url = server + "/api/BatchUpload/PostHistoricalData";
 
                     // The whole payload is serialized with Json.NET and sent as UTF-8
-                    // application/json. Only the POST task is added to tasks, not its
-                    // continuation.
+                    // application/json. The continuation below, which handles the answer, is
+                    // added to tasks.
                     Task<HttpResponseMessage> postRes = hc.PostAsync(url, new StringContent(JsonConvert.SerializeObject(uploadData), Encoding.UTF8, "application/json"));
-                    tasks.Add(postRes);
 
                     // Runs when the response arrives. It reads t1.Result, so a failed request
                     // makes the continuation fault instead of logging.
-                    postRes.ContinueWith(t1 =>
+                    tasks.Add(postRes.ContinueWith(t1 =>
                     {
-                        using (HttpContent content = t1.Result.Content)
+                        try
                         {
-                            ResponseData responseData = JsonConvert.DeserializeObject<ResponseData>(content.ReadAsStringAsync().Result);
-                            // Appends a 24-hour timestamp and the server message, e.g. "14:05:09
-                            // OK", and raises a change notification through the setter. The books' answers
-                            // arrive on several threads at once, so one append must not overwrite another.
-                            lock (this)
-                                UploadResponse += DateTime.Now.ToString("HH:mm:ss") + " " + responseData.ResponseMessage + Environment.NewLine;
-                            // Only an accepted batch updates the displayed transfer date and
-                            // persists it. A rejected one still leaves its message in the log.
-                            if (responseData.ResponseOk)
+                            using (hc)
+                            using (HttpContent content = t1.Result.Content)
                             {
-                                chb.TransferDate = DateTime.Now;
-                                SaveTransferDate(chb.KID);
+                                ResponseData responseData = JsonConvert.DeserializeObject<ResponseData>(content.ReadAsStringAsync().Result);
+                                // Appends a 24-hour timestamp and the server message, e.g. "14:05:09
+                                // OK", and raises a change notification through the setter. The books' answers
+                                // arrive on several threads at once, so one append must not overwrite another.
+                                lock (this)
+                                    UploadResponse += DateTime.Now.ToString("HH:mm:ss") + " " + responseData.ResponseMessage + Environment.NewLine;
+                                // Only an accepted batch updates the displayed transfer date and
+                                // persists it. A rejected one still leaves its message in the log.
+                                if (responseData.ResponseOk)
+                                {
+                                    chb.TransferDate = DateTime.Now;
+                                    SaveTransferDate(chb.KID);
+                                }
                             }
+                        }
+                        finally
+                        {
                             // The book's progress flag clears after the response is handled,
-                            // whether or not the server accepted it.
+                            // whether or not the server accepted it, and when the post or its
+                            // handling failed.
                             chb.InProgress = false;
                         }
-                    });
+                    }));
                 }
             }
 
-            // Waits on the POST tasks collected above; a faulted post makes WaitAll throw an
-            // AggregateException to the caller.
+            // Waits on the answers' handling collected above; a failed post, answer or save makes
+            // WaitAll throw an AggregateException to the caller.
             Task[] taskArray = tasks.ToArray();
-            Task.WaitAll(taskArray);
-            
-            // Re-enables the controls once the wait returns normally.
-            IsNotRunning = true;
+            try
+            {
+                Task.WaitAll(taskArray);
+            }
+            finally
+            {
+                // Re-enables the controls once every answer is handled, also after a failure.
+                IsNotRunning = true;
+            }
 
         }
 

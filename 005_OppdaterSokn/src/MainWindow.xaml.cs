@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.OleDb;
+using System.Globalization;
 using System.Linq;
 using System.Windows;
 using System.Windows.Input;
@@ -30,6 +31,8 @@ namespace OppdaterSokn
             {
                 Cursor = Cursors.Wait;
                 btnClose.IsEnabled = false;
+                btnUpdate.IsEnabled = false;
+                btnUpdateZip.IsEnabled = false;
 
                 var client = new SokneKatalogServiceClient();
 
@@ -83,6 +86,8 @@ namespace OppdaterSokn
                 Cursor = Cursors.Arrow;
                 txtProgress.Text = "Fullført";
                 btnClose.IsEnabled = true;
+                btnUpdate.IsEnabled = true;
+                btnUpdateZip.IsEnabled = true;
 
                 TelsaLiaConnection.Close();
             }
@@ -97,10 +102,13 @@ namespace OppdaterSokn
         {
             try
             {
+                var downloadStarted = DateTime.Now;
                 TelsaLiaConnection.Open();
 
                 Cursor = Cursors.Wait;
                 btnClose.IsEnabled = false;
+                btnUpdate.IsEnabled = false;
+                btnUpdateZip.IsEnabled = false;
 
                 var queryString = "";
                 var client = new SokneKatalogServiceClient();
@@ -129,14 +137,17 @@ namespace OppdaterSokn
                 else
                     dataBisp.AddRange(client.GetChangedBisp(LastDownload));
 
+                OleDbTransaction transaction = TelsaLiaConnection.BeginTransaction();
+
                 if ((optDownloadAll.IsChecked ?? false) && data.Count > 1000 && dataFlr.Count > 100 && dataProsti.Count > 0 && dataBisp.Count > 0)
                 {
-                    ClearTables();
+                    ClearTables(transaction);
                 }
 
                 queryString = "SELECT Id FROM tbSokn";
 
                 var adapter = new OleDbDataAdapter(queryString, TelsaLiaConnection);
+                adapter.SelectCommand.Transaction = transaction;
 
                 var dataset = new DataSet();
                 adapter.Fill(dataset);
@@ -146,6 +157,7 @@ namespace OppdaterSokn
                 queryString = "SELECT Id FROM tbFlr";
 
                 adapter = new OleDbDataAdapter(queryString, TelsaLiaConnection);
+                adapter.SelectCommand.Transaction = transaction;
 
                 dataset = new DataSet();
                 adapter.Fill(dataset);
@@ -155,6 +167,7 @@ namespace OppdaterSokn
                 queryString = "SELECT Id FROM tbProsti";
 
                 adapter = new OleDbDataAdapter(queryString, TelsaLiaConnection);
+                adapter.SelectCommand.Transaction = transaction;
 
                 dataset = new DataSet();
                 adapter.Fill(dataset);
@@ -164,13 +177,12 @@ namespace OppdaterSokn
                 queryString = "SELECT Id FROM tbBisp";
 
                 adapter = new OleDbDataAdapter(queryString, TelsaLiaConnection);
+                adapter.SelectCommand.Transaction = transaction;
 
                 dataset = new DataSet();
                 adapter.Fill(dataset);
 
                 var dictBisp = dataset.Tables[0].TableToDictionary(r => r.Field<string>("Id"), r => new { Id = r.Field<string>("Id") });
-
-                OleDbTransaction transaction = TelsaLiaConnection.BeginTransaction();
 
                 progSokn.Maximum = data.Count();
                 var i = 0;
@@ -396,7 +408,7 @@ namespace OppdaterSokn
 
                 transaction.Commit();
 
-                WriteLastDownload();
+                WriteLastDownload(downloadStarted);
             }
             catch (Exception ex)
             {
@@ -407,39 +419,32 @@ namespace OppdaterSokn
                 Cursor = Cursors.Arrow;
                 txtProgress.Text = "Fullført";
                 btnClose.IsEnabled = true;
+                btnUpdate.IsEnabled = true;
+                btnUpdateZip.IsEnabled = true;
 
                 TelsaLiaConnection.Close();
             }
         }
 
-        private void ClearTables()
+        private void ClearTables(OleDbTransaction transaction)
         {
             try
             {
-                OleDbConnection TelsaLiaConnection2 = new OleDbConnection(((App)Application.Current).PrirariaConnectionString);
-                TelsaLiaConnection2.Open();
-
-                OleDbTransaction transaction = TelsaLiaConnection2.BeginTransaction();
-
                 string queryString = "DELETE FROM tbSokn";
-                var command = new OleDbCommand(queryString, TelsaLiaConnection2, transaction);
+                var command = new OleDbCommand(queryString, TelsaLiaConnection, transaction);
                 command.ExecuteNonQuery();
 
                 queryString = "DELETE FROM tbFlr";
-                command = new OleDbCommand(queryString, TelsaLiaConnection2, transaction);
+                command = new OleDbCommand(queryString, TelsaLiaConnection, transaction);
                 command.ExecuteNonQuery();
 
                 queryString = "DELETE FROM tbBisp";
-                command = new OleDbCommand(queryString, TelsaLiaConnection2, transaction);
+                command = new OleDbCommand(queryString, TelsaLiaConnection, transaction);
                 command.ExecuteNonQuery();
 
                 queryString = "DELETE FROM tbProsti";
-                command = new OleDbCommand(queryString, TelsaLiaConnection2, transaction);
+                command = new OleDbCommand(queryString, TelsaLiaConnection, transaction);
                 command.ExecuteNonQuery();
-
-                transaction.Commit();
-
-                TelsaLiaConnection2.Close();
             }
             catch (Exception ex)
             {
@@ -452,7 +457,7 @@ namespace OppdaterSokn
             Close();
         }
 
-        private void WriteLastDownload()
+        private void WriteLastDownload(DateTime downloadStarted)
         {
             try
             {
@@ -464,7 +469,8 @@ namespace OppdaterSokn
                     rk = rk.CreateSubKey(@"Software\Fenlatia Data AS\TelsaLia Menighet\Settings");
                 }
 
-                rk.SetValue("LastSoknDownload", DateTime.Now.ToString("dd.MM.yyyy HH:mm"));
+                rk.SetValue("LastSoknDownload", downloadStarted.ToString("dd.MM.yyyy HH:mm", CultureInfo.InvariantCulture));
+                rk.Close();
             }
             catch (Exception)
             {
@@ -480,8 +486,9 @@ namespace OppdaterSokn
                 rk = rk.OpenSubKey(@"Software\Fenlatia Data AS\TelsaLia Menighet\Settings");
                 if (rk != null)
                 {
-                    var lastDownload = (string)rk.GetValue("LastSoknDownload", DateTime.Now.ToString("dd.MM.yyyy HH:mm"));
-                    LastDownload = DateTime.Parse(lastDownload);
+                    var lastDownload = (string)rk.GetValue("LastSoknDownload", DateTime.Now.ToString("dd.MM.yyyy HH:mm", CultureInfo.InvariantCulture));
+                    rk.Close();
+                    LastDownload = DateTime.ParseExact(lastDownload, "dd.MM.yyyy HH:mm", CultureInfo.InvariantCulture);
                 }
                 else
                 {

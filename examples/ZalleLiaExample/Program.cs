@@ -4,7 +4,6 @@
 using System;
 using System.Data;
 using System.Net;
-using System.Threading;
 using Mono.Data.Sqlite;
 using ZalleLia;
 
@@ -19,9 +18,6 @@ static class Program
             : "Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + file);
         client.RegisterCustomerData();
         client.UploadBaptismData("kirketjener", Guid.NewGuid().ToString(), false);
-        // UploadBaptismData returns before the service answers; each answer is then written to its book.
-        for (int i = 0; i < 50 && Query(file, "SELECT Id FROM tbLaMChurchBooks WHERE BaptismTransferId IS NULL").Rows.Count > 0; i++)
-            Thread.Sleep(100);
 
         var web = new WebClient();
         Console.WriteLine("The receiving service got, as customer information:");

@@ -22,5 +22,23 @@ namespace ConfDownloader.Properties {
                 return ((string)(this["ConfDownloader_WSConf_WSConfirmation"]));
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("telsalia")]
+        public string DatabaseUserId {
+            get {
+                return ((string)(this["DatabaseUserId"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("<db-password>")]
+        public string DatabasePassword {
+            get {
+                return ((string)(this["DatabasePassword"]));
+            }
+        }
     }
 }

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Net;
-using System.Threading;
 using Newtonsoft.Json.Linq;
 using Xunit;
 using ZalleLia;
@@ -35,12 +34,6 @@ namespace Security.Tests.DataProtection
         {
             string json = new WebClient().DownloadString(Settings.DataReceiverAddress + "/api/" + operation);
             return JArray.Parse(json).Where(p => (string)p[key] == value).ToArray();
-        }
-
-        static void WaitFor(Func<bool> done)
-        {
-            for (int i = 0; i < 100 && !done(); i++)
-                Thread.Sleep(100);
         }
 
         object Book(int id, string column)
@@ -90,7 +83,6 @@ namespace Security.Tests.DataProtection
             TestDatabase.Execute(db, "INSERT INTO tbLamBaptized (Id, KID, BaptDate, SocialNo) VALUES (1, 1, @p0, '01101800000'), (2, 1, @p1, '02101800000'), (3, 2, @p1, '03101800000')",
                 new DateTime(2018, 10, 1), new DateTime(2018, 10, 2));
             Init(sql).UploadBaptismData("kirketjener", "", false);
-            WaitFor(() => Book(1, "BaptismTransferId") != DBNull.Value);
 
             JToken post = Assert.Single(Received("BatchUpload/PostBaptismData", "OrgNr", orgA));
             Assert.Equal("02101800000", (string)Assert.Single(JArray.Parse((string)post["BaptismData"]))["SocialNo"]);
@@ -106,10 +98,23 @@ namespace Security.Tests.DataProtection
             var earlier = Guid.NewGuid();
             TestDatabase.Execute(db, "UPDATE tbLaMChurchBooks SET BaptismTransferId = @p0", earlier);
             Init(false).UploadBaptismData("kirketjener", Guid.NewGuid().ToString(), true);
-            WaitFor(() => !earlier.Equals(Book(1, "BaptismTransferId")) && !earlier.Equals(Book(2, "BaptismTransferId")));
 
             Assert.Equal((Guid)Assert.Single(Received("BatchUpload/PostBaptismData", "OrgNr", orgA))["ResponseValue"], Book(1, "BaptismTransferId"));
             Assert.Equal((Guid)Assert.Single(Received("BatchUpload/PostBaptismData", "OrgNr", orgB))["ResponseValue"], Book(2, "BaptismTransferId"));
+        }
+
+        [Fact]
+        public void UploadsTellTheCallerWhenTheAnswerCanNotBeSaved()
+        {
+            TestDatabase.Execute(db, "CREATE TRIGGER Locked BEFORE UPDATE ON tbLaMChurchBooks BEGIN SELECT RAISE(FAIL, 'locked'); END");
+            Assert.Throws<AggregateException>(() => Init(false).UploadBaptismData("kirketjener", "", false));
+            Assert.Equal(DBNull.Value, Book(1, "BaptismTransferId"));
+
+            var vm = new UploadViewVM();
+            vm.LoadChurchBooks();
+            Assert.Throws<AggregateException>(() => vm.UploadDataAsync());
+            Assert.True(vm.IsNotRunning);
+            Assert.All(vm.ChurchBooks, b => Assert.False(b.InProgress));
         }
 
         [Theory, InlineData(false), InlineData(true)]
@@ -151,7 +156,8 @@ namespace Security.Tests.DataProtection
             Assert.All(vm.ChurchBooks, b => Assert.True(b.DoUpload));
             vm.ChurchBooks[1].DoUpload = false;
             vm.UploadDataAsync();
-            WaitFor(() => vm.ChurchBooks.All(b => !b.InProgress));
+            Assert.All(vm.ChurchBooks, b => Assert.False(b.InProgress));
+            Assert.True(vm.IsNotRunning);
 
             JToken post = Assert.Single(Received("BatchUpload/PostHistoricalData", "OrgNr", orgA));
             Assert.Equal(1, (int)Assert.Single(JArray.Parse((string)post["BaptismData"]))["Id"]);

@@ -43,8 +43,17 @@ namespace TelsaLia.Utils
                 cmd.Parameters.Add(parameter);
             }
             // CloseConnection makes closing or disposing the returned reader also close the
-            // connection; the caller must do this once reading is finished.
-            return cmd.ExecuteReader(CommandBehavior.CloseConnection);
+            // connection; the caller must do this once reading is finished. Should the command
+            // fail, there is no reader, so the connection is closed here.
+            try
+            {
+                return cmd.ExecuteReader(CommandBehavior.CloseConnection);
+            }
+            catch
+            {
+                con.Close();
+                throw;
+            }
         }
 
         /// <summary>
