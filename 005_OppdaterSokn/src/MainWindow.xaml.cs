@@ -376,7 +376,7 @@ namespace OppdaterSokn
                         cmd.Parameters.AddWithValue("@Email", bisp.Email.EmptyIfNull());
                         cmd.Parameters.AddWithValue("@URL", bisp.Url.EmptyIfNull());
                         cmd.Parameters.AddWithValue("@Notes", bisp.Notes.EmptyIfNull());
-                        cmd.Parameters.AddWithValue("@Short", bisp.ShortValue);
+                        cmd.Parameters.AddWithValue("@Short", bisp.Short);
                         cmd.Parameters.AddWithValue("@Nynorsk", bisp.Nynorsk);
                         cmd.Parameters.AddWithValue("@Id", bisp.Id);
 
@@ -398,7 +398,7 @@ namespace OppdaterSokn
                         cmd.Parameters.AddWithValue("@Email", bisp.Email.EmptyIfNull());
                         cmd.Parameters.AddWithValue("@URL", bisp.Url.EmptyIfNull());
                         cmd.Parameters.AddWithValue("@Notes", bisp.Notes.EmptyIfNull());
-                        cmd.Parameters.AddWithValue("@Short", bisp.ShortValue);
+                        cmd.Parameters.AddWithValue("@Short", bisp.Short);
                         cmd.Parameters.AddWithValue("@Nynorsk", bisp.Nynorsk);
 
                         cmd.ExecuteNonQuery();

@@ -965,7 +965,7 @@ namespace OppdaterSokn.SokneKatalogService {
         private string NotesField;
         
         [global::System.Runtime.Serialization.OptionalFieldAttribute()]
-        private short ShortValueField;
+        private short ShortField;
         
         [global::System.Runtime.Serialization.OptionalFieldAttribute()]
         private bool NynorskField;
@@ -1123,15 +1123,15 @@ namespace OppdaterSokn.SokneKatalogService {
             }
         }
         
-        [global::System.Runtime.Serialization.DataMemberAttribute(Name="Short")]
-        public short ShortValue {
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public short Short {
             get {
-                return this.ShortValueField;
+                return this.ShortField;
             }
             set {
-                if ((this.ShortValueField.Equals(value) != true)) {
-                    this.ShortValueField = value;
-                    this.RaisePropertyChanged("ShortValue");
+                if ((this.ShortField.Equals(value) != true)) {
+                    this.ShortField = value;
+                    this.RaisePropertyChanged("Short");
                 }
             }
         }
