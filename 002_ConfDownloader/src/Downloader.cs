@@ -46,8 +46,7 @@ namespace ConfDownloader
                     string clientToken = HashToken.GetClientToken( ClientId, id, "GetConfirmationCandidatesV2", "YOUR_CLIENT_SECRET" );
                     _Candidates = ws.GetConfirmationCandidatesV2( clientToken, id, ClientId, SSOId, _SokneId );
                     Result = _Candidates.Length;
-                    fMain.ConfLogger.Info( "Hentet " + Result.ToString( ) + "" +
-                        " konfirmanter" );
+                    fMain.ConfLogger.Info( "Hentet " + Result.ToString( ) + " konfirmanter" );
                 }
                 else
                     fMain.ConfLogger.Warn( "Id for sokn mangler" );

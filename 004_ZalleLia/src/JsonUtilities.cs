@@ -14,9 +14,7 @@ namespace ZalleLia
         /// <returns>JSON representation of the DataTable</returns>
         public static string DataTableToJSON(DataTable table)
         {
-            string JSONString = string.Empty;
-            JSONString = JsonConvert.SerializeObject(table);
-            return JSONString;
+            return JsonConvert.SerializeObject(table);
         }
     }
 }

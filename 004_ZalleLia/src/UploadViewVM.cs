@@ -156,11 +156,11 @@ namespace ZalleLia
 
                 if (Settings.IsSql)
                 {
-                    churchBookTable = (DataTable)DBUtils.GetDataTableFromSql(Settings.ConnectionString, "SELECT CB.Id,CB.KirkebokNavn,CB.TransferedDate, S.OrganizationNumber, S.Name FROM tbLaMChurchBooks CB INNER JOIN tbLamSokn S ON CB.SoknId = S.ID", false, new List<SqlParameter>().ToArray());
+                    churchBookTable = DBUtils.GetDataTableFromSql(Settings.ConnectionString, "SELECT CB.Id,CB.KirkebokNavn,CB.TransferedDate, S.OrganizationNumber, S.Name FROM tbLaMChurchBooks CB INNER JOIN tbLamSokn S ON CB.SoknId = S.ID", false, new List<SqlParameter>().ToArray());
                 }
                 else
                 {
-                    churchBookTable = (DataTable)OleDBUtils.GetDataTableFromSql(Settings.ConnectionString, "SELECT tbLaMChurchBooks.Id,KirkebokNavn,TransferedDate, tbLamSokn.OrganizationNumber, tbLamSokn.Name FROM tbLaMChurchBooks INNER JOIN tbLamSokn ON tbLaMChurchBooks.SoknId = tbLamSokn.ID", false, new List<OleDbParameter>().ToArray());
+                    churchBookTable = OleDBUtils.GetDataTableFromSql(Settings.ConnectionString, "SELECT tbLaMChurchBooks.Id,KirkebokNavn,TransferedDate, tbLamSokn.OrganizationNumber, tbLamSokn.Name FROM tbLaMChurchBooks INNER JOIN tbLamSokn ON tbLaMChurchBooks.SoknId = tbLamSokn.ID", false, new List<OleDbParameter>().ToArray());
                 }
 
                 // Column positions match the select list: 1 book name, 3 organisation number, 4
@@ -306,12 +306,12 @@ namespace ZalleLia
             DataTable churchBookTable = null;
             if (Settings.IsSql)
             {
-                 churchBookTable = (DataTable)DBUtils.GetDataTableFromSql(
+                 churchBookTable = DBUtils.GetDataTableFromSql(
                      Settings.ConnectionString,"SELECT CB.Id,CB.KirkebokNavn,CB.TransferedDate, S.OrganizationNumber, S.Name FROM tbLaMChurchBooks CB INNER JOIN tbLamSokn S ON CB.SoknId = S.ID", false,new List<SqlParameter>().ToArray());
             }
             else
             {
-                 churchBookTable = (DataTable)OleDBUtils.GetDataTableFromSql(
+                 churchBookTable = OleDBUtils.GetDataTableFromSql(
                      Settings.ConnectionString,
                     "SELECT tbLaMChurchBooks.Id,KirkebokNavn,TransferedDate, tbLamSokn.OrganizationNumber, tbLamSokn.Name FROM tbLaMChurchBooks INNER JOIN tbLamSokn  ON tbLaMChurchBooks.SoknId = tbLamSokn.ID",false,new List<OleDbParameter>().ToArray());
             }
@@ -442,7 +442,7 @@ namespace ZalleLia
                     {
                         // Parameters are passed under both "KId" and "@BaptismDate" style names.
                         // SqlClient matches them to the @ placeholders in the statement.
-                        DataTable churchBookTable = (DataTable)DBUtils.GetDataTableFromSql(Settings.ConnectionString, "SELECT * FROM tbLamBaptized WHERE KID = @KId And Baptdate < @BaptismDate", false, new List<SqlParameter>() {
+                        DataTable churchBookTable = DBUtils.GetDataTableFromSql(Settings.ConnectionString, "SELECT * FROM tbLamBaptized WHERE KID = @KId And Baptdate < @BaptismDate", false, new List<SqlParameter>() {
                         new SqlParameter("KId", chb.KID),
                          new SqlParameter("@BaptismDate", eChurchBookStartDate)
                     }.ToArray());
@@ -451,7 +451,7 @@ namespace ZalleLia
 
                         // Sponsors are selected through every baptism of the book, with no date
                         // cutoff. They can therefore belong to baptisms excluded from BaptismData.
-                        churchBookTable = (DataTable)DBUtils.GetDataTableFromSql(Settings.ConnectionString, "SELECT * FROM tbLamFadder WHERE BaptizedId IN (SELECT Id FROM tbLamBaptized WHERE KID = @Kid)", false, new List<SqlParameter>() {
+                        churchBookTable = DBUtils.GetDataTableFromSql(Settings.ConnectionString, "SELECT * FROM tbLamFadder WHERE BaptizedId IN (SELECT Id FROM tbLamBaptized WHERE KID = @Kid)", false, new List<SqlParameter>() {
                         new SqlParameter("KId", chb.KID)
                     }.ToArray());
 
@@ -459,41 +459,41 @@ namespace ZalleLia
 
                         // Children are selected through every marriage of the book, again with no
                         // date cutoff, unlike MarriageData.
-                        churchBookTable = (DataTable)DBUtils.GetDataTableFromSql(Settings.ConnectionString, "SELECT * FROM tbLamChildren WHERE MarriedId IN (SELECT Id FROM tbLamMarried WHERE KID = @Kid)", false, new List<SqlParameter>() {
+                        churchBookTable = DBUtils.GetDataTableFromSql(Settings.ConnectionString, "SELECT * FROM tbLamChildren WHERE MarriedId IN (SELECT Id FROM tbLamMarried WHERE KID = @Kid)", false, new List<SqlParameter>() {
                         new SqlParameter("KId", chb.KID)
                     }.ToArray());
 
                         uploadData.ChildrenData = JsonUtilities.DataTableToJSON(churchBookTable);
 
-                        churchBookTable = (DataTable)DBUtils.GetDataTableFromSql(Settings.ConnectionString, "SELECT * FROM tbLamConfirmed WHERE KID = @KId AND Confdate < @Confdate", false, new List<SqlParameter>() {
+                        churchBookTable = DBUtils.GetDataTableFromSql(Settings.ConnectionString, "SELECT * FROM tbLamConfirmed WHERE KID = @KId AND Confdate < @Confdate", false, new List<SqlParameter>() {
                         new SqlParameter("KId", chb.KID),
                          new SqlParameter("@Confdate", eChurchBookStartDate)
                     }.ToArray());
 
                         uploadData.ConfirmationData = JsonUtilities.DataTableToJSON(churchBookTable);
 
-                        churchBookTable = (DataTable)DBUtils.GetDataTableFromSql(Settings.ConnectionString, "SELECT * FROM tbLamMarried WHERE KID = @KId AND Weddingdate < @Weddingdate", false, new List<SqlParameter>() {
+                        churchBookTable = DBUtils.GetDataTableFromSql(Settings.ConnectionString, "SELECT * FROM tbLamMarried WHERE KID = @KId AND Weddingdate < @Weddingdate", false, new List<SqlParameter>() {
                         new SqlParameter("KId", chb.KID),
                          new SqlParameter("@Weddingdate", eChurchBookStartDate)
                     }.ToArray());
 
                         uploadData.MarriageData = JsonUtilities.DataTableToJSON(churchBookTable);
 
-                        churchBookTable = (DataTable)DBUtils.GetDataTableFromSql(Settings.ConnectionString, "SELECT * FROM tbLamApplied WHERE KID = @KId AND Applieddate < @AppliedDate", false, new List<SqlParameter>() {
+                        churchBookTable = DBUtils.GetDataTableFromSql(Settings.ConnectionString, "SELECT * FROM tbLamApplied WHERE KID = @KId AND Applieddate < @AppliedDate", false, new List<SqlParameter>() {
                         new SqlParameter("KId", chb.KID),
                          new SqlParameter("@AppliedDate", eChurchBookStartDate)
                     }.ToArray());
 
                         uploadData.EnrolledData = JsonUtilities.DataTableToJSON(churchBookTable);
 
-                        churchBookTable = (DataTable)DBUtils.GetDataTableFromSql(Settings.ConnectionString, "SELECT * FROM tbLamWithdrawn WHERE KID = @KId AND Withdrawdate < @WithdrawDate", false, new List<SqlParameter>() {
+                        churchBookTable = DBUtils.GetDataTableFromSql(Settings.ConnectionString, "SELECT * FROM tbLamWithdrawn WHERE KID = @KId AND Withdrawdate < @WithdrawDate", false, new List<SqlParameter>() {
                         new SqlParameter("KId", chb.KID),
                          new SqlParameter("@WithdrawDate", eChurchBookStartDate)
                     }.ToArray());
 
                         uploadData.ResignedData = JsonUtilities.DataTableToJSON(churchBookTable);
 
-                        churchBookTable = (DataTable)DBUtils.GetDataTableFromSql(Settings.ConnectionString, "SELECT * FROM tbLamDead WHERE KID = @KId AND Deathdate < @Deathdate", false, new List<SqlParameter>() {
+                        churchBookTable = DBUtils.GetDataTableFromSql(Settings.ConnectionString, "SELECT * FROM tbLamDead WHERE KID = @KId AND Deathdate < @Deathdate", false, new List<SqlParameter>() {
                         new SqlParameter("KId", chb.KID),
                          new SqlParameter("@Deathdate", eChurchBookStartDate)
                     }.ToArray());
@@ -504,7 +504,7 @@ namespace ZalleLia
                     else
                     {
                         //OLEDB
-                        DataTable churchBookTable = (DataTable)OleDBUtils.GetDataTableFromSql(Settings.ConnectionString, "SELECT * FROM tbLamBaptized WHERE KID = @KId And Baptdate < @BaptismDate", false, new List<OleDbParameter>() {
+                        DataTable churchBookTable = OleDBUtils.GetDataTableFromSql(Settings.ConnectionString, "SELECT * FROM tbLamBaptized WHERE KID = @KId And Baptdate < @BaptismDate", false, new List<OleDbParameter>() {
                         new OleDbParameter("KId", chb.KID),
                          new OleDbParameter("@BaptismDate", eChurchBookStartDate)
                     }.ToArray());
@@ -514,47 +514,47 @@ namespace ZalleLia
                         uploadData.BaptismData = JsonUtilities.DataTableToJSON(churchBookTable);
 
                         // Same undated sponsor selection as the SqlClient branch.
-                        churchBookTable = (DataTable)OleDBUtils.GetDataTableFromSql(Settings.ConnectionString, "SELECT * FROM tbLamFadder WHERE BaptizedId IN (SELECT Id FROM tbLamBaptized WHERE KID = @Kid)", false, new List<OleDbParameter>() {
+                        churchBookTable = OleDBUtils.GetDataTableFromSql(Settings.ConnectionString, "SELECT * FROM tbLamFadder WHERE BaptizedId IN (SELECT Id FROM tbLamBaptized WHERE KID = @Kid)", false, new List<OleDbParameter>() {
                         new OleDbParameter("KId", chb.KID)
                     }.ToArray());
 
                         uploadData.SponsorsData = JsonUtilities.DataTableToJSON(churchBookTable);
 
-                        churchBookTable = (DataTable)OleDBUtils.GetDataTableFromSql(Settings.ConnectionString, "SELECT * FROM tbLamChildren WHERE MarriedId IN (SELECT Id FROM tbLamMarried WHERE KID = @Kid)", false, new List<OleDbParameter>() {
+                        churchBookTable = OleDBUtils.GetDataTableFromSql(Settings.ConnectionString, "SELECT * FROM tbLamChildren WHERE MarriedId IN (SELECT Id FROM tbLamMarried WHERE KID = @Kid)", false, new List<OleDbParameter>() {
                         new OleDbParameter("KId", chb.KID)
                     }.ToArray());
 
                         uploadData.ChildrenData = JsonUtilities.DataTableToJSON(churchBookTable);
 
-                        churchBookTable = (DataTable)OleDBUtils.GetDataTableFromSql(Settings.ConnectionString, "SELECT * FROM tbLamConfirmed WHERE KID = @KId AND Confdate < @Confdate", false, new List<OleDbParameter>() {
+                        churchBookTable = OleDBUtils.GetDataTableFromSql(Settings.ConnectionString, "SELECT * FROM tbLamConfirmed WHERE KID = @KId AND Confdate < @Confdate", false, new List<OleDbParameter>() {
                         new OleDbParameter("KId", chb.KID),
                          new OleDbParameter("@Confdate", eChurchBookStartDate)
                     }.ToArray());
 
                         uploadData.ConfirmationData = JsonUtilities.DataTableToJSON(churchBookTable);
 
-                        churchBookTable = (DataTable)OleDBUtils.GetDataTableFromSql(Settings.ConnectionString, "SELECT * FROM tbLamMarried WHERE KID = @KId AND Weddingdate < @Weddingdate", false, new List<OleDbParameter>() {
+                        churchBookTable = OleDBUtils.GetDataTableFromSql(Settings.ConnectionString, "SELECT * FROM tbLamMarried WHERE KID = @KId AND Weddingdate < @Weddingdate", false, new List<OleDbParameter>() {
                         new OleDbParameter("KId", chb.KID),
                          new OleDbParameter("@Weddingdate", eChurchBookStartDate)
                     }.ToArray());
 
                         uploadData.MarriageData = JsonUtilities.DataTableToJSON(churchBookTable);
 
-                        churchBookTable = (DataTable)OleDBUtils.GetDataTableFromSql(Settings.ConnectionString, "SELECT * FROM tbLamApplied WHERE KID = @KId AND Applieddate < @AppliedDate", false, new List<OleDbParameter>() {
+                        churchBookTable = OleDBUtils.GetDataTableFromSql(Settings.ConnectionString, "SELECT * FROM tbLamApplied WHERE KID = @KId AND Applieddate < @AppliedDate", false, new List<OleDbParameter>() {
                         new OleDbParameter("KId", chb.KID),
                          new OleDbParameter("@AppliedDate", eChurchBookStartDate)
                     }.ToArray());
 
                         uploadData.EnrolledData = JsonUtilities.DataTableToJSON(churchBookTable);
 
-                        churchBookTable = (DataTable)OleDBUtils.GetDataTableFromSql(Settings.ConnectionString, "SELECT * FROM tbLamWithdrawn WHERE KID = @KId AND Withdrawdate < @WithdrawDate", false, new List<OleDbParameter>() {
+                        churchBookTable = OleDBUtils.GetDataTableFromSql(Settings.ConnectionString, "SELECT * FROM tbLamWithdrawn WHERE KID = @KId AND Withdrawdate < @WithdrawDate", false, new List<OleDbParameter>() {
                         new OleDbParameter("KId", chb.KID),
                          new OleDbParameter("@WithdrawDate", eChurchBookStartDate)
                     }.ToArray());
 
                         uploadData.ResignedData = JsonUtilities.DataTableToJSON(churchBookTable);
 
-                        churchBookTable = (DataTable)OleDBUtils.GetDataTableFromSql(Settings.ConnectionString, "SELECT * FROM tbLamDead WHERE KID = @KId AND Deathdate < @Deathdate", false, new List<OleDbParameter>() {
+                        churchBookTable = OleDBUtils.GetDataTableFromSql(Settings.ConnectionString, "SELECT * FROM tbLamDead WHERE KID = @KId AND Deathdate < @Deathdate", false, new List<OleDbParameter>() {
                         new OleDbParameter("KId", chb.KID),
                          new OleDbParameter("@Deathdate", eChurchBookStartDate)
                     }.ToArray());
@@ -611,10 +611,9 @@ namespace ZalleLia
 
             // Waits on the answers' handling collected above; a failed post, answer or save makes
             // WaitAll throw an AggregateException to the caller.
-            Task[] taskArray = tasks.ToArray();
             try
             {
-                Task.WaitAll(taskArray);
+                Task.WaitAll(tasks.ToArray());
             }
             finally
             {
