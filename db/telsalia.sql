@@ -1,5 +1,5 @@
 -- The church-book database of TelsaLia Menighet (MS Access or SQL Server) in its plainest form, for SQLite:
--- the tables and columns that ConfDownloader (002), ZalleLia (004) and OppdaterSokn (005) use. Declared types
+-- the tables and columns that ConfDownloader, ZalleLia and OppdaterSokn use. Declared types
 -- give the .NET types that the code casts to under Mono.Data.Sqlite: INT Int32, BIT Boolean, GUID Guid,
 -- DATETIME DateTime, SMALLINT Int16, VARCHAR/TEXT String. The row ids are INTEGER PRIMARY KEY (numbered by
 -- SQLite, as Access and SQL Server number them); the database stand-in (stubs/Data) gives them as Int32.

@@ -1,4 +1,4 @@
-// Stand-in for the address-lookup SOAP service (Service.asmx, GetServerAddress) that 001's ActiveX_ChurchBook asks for
+// Stand-in for the address-lookup SOAP service (Service.asmx, GetServerAddress) that ChurchBookActiveX's ActiveX_ChurchBook asks for
 // the e-church-book API's address; not the real service. It knows the services this stand-in program serves.
 using System;
 using System.Collections.Generic;

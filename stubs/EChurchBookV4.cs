@@ -1,4 +1,4 @@
-// Stand-in for the e-church-book REST API (EChurchBookV4) that 001's ActiveX_ChurchBook calls; not the real service.
+// Stand-in for the e-church-book REST API (EChurchBookV4) that ChurchBookActiveX's ActiveX_ChurchBook calls; not the real service.
 // Basic authentication against the options user/password; GET list, GET one and POST for each record kind under api/;
 // each POST records a transaction that api/transaction answers by its fields. Kept in memory while the program runs.
 using System;

@@ -1,4 +1,4 @@
-// Stand-in for the GravService SOAP service (namespace Gravsync) that 003's JalriRen.GravSync sends burial records
+// Stand-in for the GravService SOAP service (namespace Gravsync) that JalriRen.GravSync sends burial records
 // to and fetches them from; not the real service. It keeps the uploaded records in memory, in a queue per sokn.
 // The Authentication header must carry the options user and password; the sokn the user may see are the option
 // sokn, as id:name pairs separated by commas (sokn=1234:Name,5678:Other).

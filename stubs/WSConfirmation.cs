@@ -1,4 +1,4 @@
-// Stand-in for the WSConfirmation SOAP service (WSConfirmation.asmx) that 002's ConfDownloader fetches confirmation
+// Stand-in for the WSConfirmation SOAP service (WSConfirmation.asmx) that ConfDownloader fetches confirmation
 // candidates from. Not the real service: it keeps each sokn's transfer queue in memory. RegisterConfirmationCandidate
 // (user and password as the options "user" and "password") puts a candidate into the queue; GetConfirmationCandidatesV2
 // gives the sokn's items not yet transferred; UpdateQueStatusV2 sets an item's status. The V2 calls must carry the
