@@ -1,6 +1,6 @@
 /*
  * Code-behind for the upload window. The constructor creates the view model, loads the church
- * books and sets it as DataContext. The upload button runs UploadDataAsync off the window's
+ * books and sets it as DataContext. The upload button runs UploadData off the window's
  * thread, since it blocks until every post has been answered; IsNotRunning disables the button
  * meanwhile. A failed upload is shown in a message box.
  */
@@ -29,7 +29,7 @@ namespace ZalleLia
         {
             try
             {
-                await Task.Run(() => _vm.UploadDataAsync());
+                await Task.Run(() => _vm.UploadData());
             }
             catch (Exception ex)
             {

@@ -1,7 +1,7 @@
 /*
  * Lets a WPF view upload each parish's church-book records to the central web service and
  * registers the installation there. LoadChurchBooks fills ChurchBooks from the local church-book
- * and parish tables. UploadDataAsync then reads every record category for each book marked for
+ * and parish tables. UploadData then reads every record category for each book marked for
  * upload, serializes the category tables into one JSON payload, posts it, and records the transfer
  * date for books the service accepts. RegisterCustomerInformation sends an installation id, the
  * newest local version and the book list, and stores the id once the service accepts it. Every
@@ -37,11 +37,11 @@ namespace ZalleLia
         /// </summary>
         private DateTime eChurchBookStartDate = new DateTime(2014,3,1);
         /// <summary>
-        /// Starts true, so upload controls bound to it are enabled until UploadDataAsync runs.
+        /// Starts true, so upload controls bound to it are enabled until UploadData runs.
         /// </summary>
         private bool _isNotRunning = true;
         /// <summary>
-        /// Accumulated log text that UploadDataAsync appends to, one timestamped line per server
+        /// Accumulated log text that UploadData appends to, one timestamped line per server
         /// response.
         /// </summary>
         private string _response;
@@ -409,10 +409,10 @@ namespace ZalleLia
 
         /// <summary>
         /// Processes only books with DoUpload set. Each gets a fresh BatchId and is posted
-        /// separately, so several posts can be in flight at once. Despite the name, the method
-        /// blocks its caller: it returns only after Task.WaitAll sees every answer handled.
+        /// separately, so several posts can be in flight at once. The method blocks its caller:
+        /// it returns only after Task.WaitAll sees every answer handled.
         /// </summary>
-        public void UploadDataAsync()
+        public void UploadData()
         {
             // Raised before any work, so bound controls are disabled for the whole run.
             IsNotRunning = false;

@@ -112,7 +112,7 @@ namespace Security.Tests.DataProtection
 
             var vm = new UploadViewVM();
             vm.LoadChurchBooks();
-            Assert.Throws<AggregateException>(() => vm.UploadDataAsync());
+            Assert.Throws<AggregateException>(() => vm.UploadData());
             Assert.True(vm.IsNotRunning);
             Assert.All(vm.ChurchBooks, b => Assert.False(b.InProgress));
         }
@@ -155,7 +155,7 @@ namespace Security.Tests.DataProtection
             Assert.Equal(new[] { "Nordre", "Søndre", "Vestre" }, vm.ChurchBooks.Select(b => b.ParishName));
             Assert.All(vm.ChurchBooks, b => Assert.True(b.DoUpload));
             vm.ChurchBooks[1].DoUpload = false;
-            vm.UploadDataAsync();
+            vm.UploadData();
             Assert.All(vm.ChurchBooks, b => Assert.False(b.InProgress));
             Assert.True(vm.IsNotRunning);
 
