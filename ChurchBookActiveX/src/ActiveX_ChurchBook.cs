@@ -107,12 +107,12 @@ namespace ChurchBookActiveX
                     {
                         using (HttpClient client = new HttpClient())
                         {
-                            var content3 = new ObjectContent<B_Baptism>(mbaptization, new System.Net.Http.Formatting.JsonMediaTypeFormatter());
+                            var content = new ObjectContent<B_Baptism>(mbaptization, new System.Net.Http.Formatting.JsonMediaTypeFormatter());
                             HttpRequestMessage request = new HttpRequestMessage()
                             {
                                 RequestUri = new Uri(uri),
                                 Method = HttpMethod.Post,
-                                Content = content3,
+                                Content = content,
 
                             };
 
@@ -235,12 +235,12 @@ namespace ChurchBookActiveX
                     {
                         using (HttpClient client = new HttpClient())
                         {
-                            var content3 = new ObjectContent<Burial>(buritems, new System.Net.Http.Formatting.JsonMediaTypeFormatter());
+                            var content = new ObjectContent<Burial>(buritems, new System.Net.Http.Formatting.JsonMediaTypeFormatter());
                             HttpRequestMessage request = new HttpRequestMessage()
                             {
                                 RequestUri = new Uri(uri),
                                 Method = HttpMethod.Post,
-                                Content = content3,
+                                Content = content,
 
                             };
 
@@ -361,12 +361,12 @@ namespace ChurchBookActiveX
                     {
                         using (HttpClient client = new HttpClient())
                         {
-                            var content3 = new ObjectContent<Confirmation>(confitems, new System.Net.Http.Formatting.JsonMediaTypeFormatter());
+                            var content = new ObjectContent<Confirmation>(confitems, new System.Net.Http.Formatting.JsonMediaTypeFormatter());
                             HttpRequestMessage request = new HttpRequestMessage()
                             {
                                 RequestUri = new Uri(uri),
                                 Method = HttpMethod.Post,
-                                Content = content3,
+                                Content = content,
 
                             };
 
@@ -485,12 +485,12 @@ namespace ChurchBookActiveX
                     {
                         using (HttpClient client = new HttpClient())
                         {
-                            var content3 = new ObjectContent<Matrimony>(matitems, new System.Net.Http.Formatting.JsonMediaTypeFormatter());
+                            var content = new ObjectContent<Matrimony>(matitems, new System.Net.Http.Formatting.JsonMediaTypeFormatter());
                             HttpRequestMessage request = new HttpRequestMessage()
                             {
                                 RequestUri = new Uri(uri),
                                 Method = HttpMethod.Post,
-                                Content = content3,
+                                Content = content,
 
                             };
 
@@ -610,12 +610,12 @@ namespace ChurchBookActiveX
                     {
                         using (HttpClient client = new HttpClient())
                         {
-                            var content3 = new ObjectContent<MembershipApplication>(memitems, new System.Net.Http.Formatting.JsonMediaTypeFormatter());
+                            var content = new ObjectContent<MembershipApplication>(memitems, new System.Net.Http.Formatting.JsonMediaTypeFormatter());
                             HttpRequestMessage request = new HttpRequestMessage()
                             {
                                 RequestUri = new Uri(uri),
                                 Method = HttpMethod.Post,
-                                Content = content3,
+                                Content = content,
 
                             };
 
@@ -735,12 +735,12 @@ namespace ChurchBookActiveX
                     {
                         using (HttpClient client = new HttpClient())
                         {
-                            var content3 = new ObjectContent<Deregistration>(deregitems, new System.Net.Http.Formatting.JsonMediaTypeFormatter());
+                            var content = new ObjectContent<Deregistration>(deregitems, new System.Net.Http.Formatting.JsonMediaTypeFormatter());
                             HttpRequestMessage request = new HttpRequestMessage()
                             {
                                 RequestUri = new Uri(uri),
                                 Method = HttpMethod.Post,
-                                Content = content3,
+                                Content = content,
 
                             };
 
@@ -1084,14 +1084,14 @@ namespace ChurchBookActiveX
             String serviceName = "EChurchBookServiceV4";
             Service service = new Service();
             String ss="Error";
-            String address1 = service.GetServerAddress(serviceName, out ss);
+            String address = service.GetServerAddress(serviceName, out ss);
 
-            if (address1 == "")
+            if (address == "")
             {
-                address1 = defaultAddress;
+                address = defaultAddress;
             }
 
-            String uri = address1+"api/transaction?";
+            String uri = address+"api/transaction?";
 
             for (int i = 0; i < transaction.Count() - 1; i++)
             {
